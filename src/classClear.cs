@@ -23,8 +23,8 @@ namespace ClearPictureIxronixUtility
                 System.Console.WriteLine("  Aналиц Файла {0}  ", input_filename);
 
                 string filename = input_filename;
-                // Keeps the text before the first dot, so "scan.tif" becomes "scan".
-                string[] file_fullname = filename.Split('.');
+                // Drops the extension, so "scan.tif" becomes "scan".
+                string[] file_fullname = { System.IO.Path.ChangeExtension(filename, null) };
                 
                 ClearPictureIxronix.ClearPictureElarclass cc = new ClearPictureIxronix.ClearPictureElarclass();
                 System.Console.WriteLine("  Имя файла {0}  ",file_fullname[0]);

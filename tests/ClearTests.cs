@@ -5,14 +5,14 @@ using Xunit;
 public class ClearTests
 {
     [Fact]
-    public void MainClearsTheSpeckOfScanTif()
+    public void MainClearsTheSpeckOfMyScanTif()
     {
         Directory.SetCurrentDirectory(Directory.CreateTempSubdirectory().FullName);
         using MagickImage scan = new MagickImage(MagickColors.White, 5, 5);
         scan.GetPixels().SetPixel(2, 2, new byte[scan.ChannelCount]);
-        scan.Write("scan.tif");
-        typeof(ClearPictureIxronix.ClearPictureElarclass).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "scan.tif" } });
-        using MagickImage clear = new MagickImage("scan_clear.tif");
+        scan.Write("my.scan.tif");
+        typeof(ClearPictureIxronix.ClearPictureElarclass).Assembly.EntryPoint.Invoke(null, new object[] { new[] { "./my.scan.tif" } });
+        using MagickImage clear = new MagickImage("my.scan_clear.tif");
         Assert.Equal((byte)255, clear.GetPixels().GetPixel(2, 2)[0]);
     }
 }
