@@ -22,9 +22,8 @@ namespace ClearPictureIxronixUtility
             {
                 System.Console.WriteLine("  Aналиц Файла {0}  ", input_filename);
 
-                string filename = input_filename;
                 // Drops the extension, so "scan.tif" becomes "scan".
-                string[] file_fullname = { System.IO.Path.ChangeExtension(filename, null) };
+                string[] file_fullname = { System.IO.Path.ChangeExtension(input_filename, null) };
                 
                 ClearPictureIxronix.ClearPictureElarclass cc = new ClearPictureIxronix.ClearPictureElarclass();
                 System.Console.WriteLine("  Имя файла {0}  ",file_fullname[0]);
